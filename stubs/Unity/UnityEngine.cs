@@ -69,7 +69,7 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
-        public GameObject(string name = "New Game Object")
+        public GameObject(string name)
         {
             this.name = name;
             transform = new Transform();
