@@ -103,16 +103,20 @@ public class AndroidInterFace : PlatformInterFace
     
 
     public override string GetSkyConfig(){
-        AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-        AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
-        String config = (String)jo.Call<String> ("getSkyConfig");
-        return config;
+        using (AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+        using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"))
+        {
+            String config = (String)jo.Call<String> ("getSkyConfig");
+            return config;
+        }
     }
 
     public override void OpenUrl(string url) {
-        AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
-        AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity");
-        jo.Call ("OpenUrl", new object[]{url});
+        using (AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
+        using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"))
+        {
+            jo.Call ("OpenUrl", new object[]{url});
+        }
     }
 }
 }
