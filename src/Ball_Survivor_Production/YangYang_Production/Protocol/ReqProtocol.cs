@@ -108,7 +108,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x1c, IsRequired=true, Name="messageId", DataFormat=ProtoBuf.DataFormat.TwosComplement)]
+        [ProtoBuf.ProtoMember(28, IsRequired=true, Name="messageId", DataFormat=ProtoBuf.DataFormat.TwosComplement)]
         public int messageId
         {
             get
@@ -121,7 +121,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(2, IsRequired=false, Name="registerReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(2, IsRequired=false, Name="registerReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public RegisterReq registerReq
         {
             get
@@ -134,7 +134,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(3, IsRequired=false, Name="loginReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(3, IsRequired=false, Name="loginReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public LoginReq loginReq
         {
             get
@@ -147,7 +147,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(4, IsRequired=false, Name="keepAliveReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(4, IsRequired=false, Name="keepAliveReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public KeepAliveReq keepAliveReq
         {
             get
@@ -160,7 +160,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x37, IsRequired=false, Name="bindThirdIdReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(55, IsRequired=false, Name="bindThirdIdReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public BindThirdIdReq bindThirdIdReq
         {
             get
@@ -173,7 +173,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x48, IsRequired=false, Name="checkBindThirdIdReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(72, IsRequired=false, Name="checkBindThirdIdReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public CheckBindThirdIdReq checkBindThirdIdReq
         {
             get
@@ -186,7 +186,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x49, IsRequired=false, Name="checkBindPlayerReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(73, IsRequired=false, Name="checkBindPlayerReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public CheckBindPlayerReq checkBindPlayerReq
         {
             get
@@ -199,7 +199,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(5, IsRequired=false, Name="modeReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(5, IsRequired=false, Name="modeReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public ModeReq modeReq
         {
             get
@@ -212,7 +212,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(6, IsRequired=false, Name="roomReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(6, IsRequired=false, Name="roomReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public RoomReq roomReq
         {
             get
@@ -225,7 +225,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(8, IsRequired=false, Name="enterTableReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(8, IsRequired=false, Name="enterTableReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public EnterTableReq enterTableReq
         {
             get
@@ -238,7 +238,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(30, IsRequired=false, Name="exitTableReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(30, IsRequired=false, Name="exitTableReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public ExitTableReq exitTableReq
         {
             get
@@ -251,7 +251,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(11, IsRequired=false, Name="propInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(11, IsRequired=false, Name="propInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public PropInfoReq propInfoReq
         {
             get
@@ -264,7 +264,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(12, IsRequired=false, Name="propBagReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(12, IsRequired=false, Name="propBagReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public PropBagReq propBagReq
         {
             get
@@ -277,7 +277,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(13, IsRequired=false, Name="unLockSkillReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(13, IsRequired=false, Name="unLockSkillReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public UnLockSkillReq unLockSkillReq
         {
             get
@@ -290,7 +290,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(14, IsRequired=false, Name="buyPropReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(14, IsRequired=false, Name="buyPropReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public BuyPropReq buyPropReq
         {
             get
@@ -303,7 +303,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x0F, IsRequired=false, Name="propHoleReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(15, IsRequired=false, Name="propHoleReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public PropHoleReq propHoleReq
         {
             get
@@ -316,7 +316,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x10, IsRequired=false, Name="savePropHoleReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(16, IsRequired=false, Name="savePropHoleReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public SavePropHoleReq savePropHoleReq
         {
             get
@@ -329,7 +329,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x11, IsRequired=false, Name="buyPropHoleReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(17, IsRequired=false, Name="buyPropHoleReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public BuyPropHoleReq buyPropHoleReq
         {
             get
@@ -342,7 +342,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x33, IsRequired=false, Name="buyMallPropReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(51, IsRequired=false, Name="buyMallPropReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public BuyMallPropReq buyMallPropReq
         {
             get
@@ -355,7 +355,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x38, IsRequired=false, Name="openTreasureBoxReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(56, IsRequired=false, Name="openTreasureBoxReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public OpenTreasureBoxReq openTreasureBoxReq
         {
             get
@@ -368,7 +368,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x39, IsRequired=false, Name="getUserTreasureInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(57, IsRequired=false, Name="getUserTreasureInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetUserTreasureInfoReq getUserTreasureInfoReq
         {
             get
@@ -381,7 +381,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x3A, IsRequired=false, Name="getAllUserPropInfosReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(58, IsRequired=false, Name="getAllUserPropInfosReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetAllUserPropInfosReq getAllUserPropInfosReq
         {
             get
@@ -394,7 +394,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x3B, IsRequired=false, Name="getAllUnlockPropReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(59, IsRequired=false, Name="getAllUnlockPropReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetAllUnlockPropReq getAllUnlockPropReq
         {
             get
@@ -407,7 +407,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x12, IsRequired=false, Name="gamePrepareReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(18, IsRequired=false, Name="gamePrepareReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GamePrepareReq gamePrepareReq
         {
             get
@@ -420,7 +420,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x13, IsRequired=false, Name="propPreparedReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(19, IsRequired=false, Name="propPreparedReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public PropPreparedReq propPreparedReq
         {
             get
@@ -433,7 +433,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(20, IsRequired=false, Name="resourceLoadedReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(20, IsRequired=false, Name="resourceLoadedReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public ResourceLoadedReq resourceLoadedReq
         {
             get
@@ -446,7 +446,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x15, IsRequired=false, Name="collisionPropReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(21, IsRequired=false, Name="collisionPropReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public CollisionPropReq collisionPropReq
         {
             get
@@ -459,7 +459,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x16, IsRequired=false, Name="setDownSheepReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(22, IsRequired=false, Name="setDownSheepReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public SetDownSheepReq setDownSheepReq
         {
             get
@@ -472,7 +472,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x18, IsRequired=false, Name="usePropReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(24, IsRequired=false, Name="usePropReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public UsePropReq usePropReq
         {
             get
@@ -485,7 +485,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x19, IsRequired=false, Name="removeSheepReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(25, IsRequired=false, Name="removeSheepReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public RemoveSheepReq removeSheepReq
         {
             get
@@ -498,7 +498,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x1d, IsRequired=false, Name="gameReGetCommndReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(29, IsRequired=false, Name="gameReGetCommndReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GameReGetCommndReq gameReGetCommndReq
         {
             get
@@ -511,7 +511,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x25, IsRequired=false, Name="playerGiveUpReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(37, IsRequired=false, Name="playerGiveUpReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public PlayerGiveUpReq playerGiveUpReq
         {
             get
@@ -524,7 +524,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x4d, IsRequired=false, Name="setHandSheepReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(77, IsRequired=false, Name="setHandSheepReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public SetHandSheepReq setHandSheepReq
         {
             get
@@ -537,7 +537,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x1a, IsRequired=false, Name="getUserEmailReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(26, IsRequired=false, Name="getUserEmailReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetUserEmailReq getUserEmailReq
         {
             get
@@ -550,7 +550,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x1b, IsRequired=false, Name="removeEmailReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(27, IsRequired=false, Name="removeEmailReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public RemoveEmailReq removeEmailReq
         {
             get
@@ -563,7 +563,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x4a, IsRequired=false, Name="readEmailReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(74, IsRequired=false, Name="readEmailReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public ReadEmailReq readEmailReq
         {
             get
@@ -576,7 +576,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x4b, IsRequired=false, Name="takeEmailAttachmentReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(75, IsRequired=false, Name="takeEmailAttachmentReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public TakeEmailAttachmentReq takeEmailAttachmentReq
         {
             get
@@ -589,7 +589,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x4c, IsRequired=false, Name="getUserUnreadEmailCountReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(76, IsRequired=false, Name="getUserUnreadEmailCountReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetUserUnreadEmailCountReq getUserUnreadEmailCountReq
         {
             get
@@ -602,7 +602,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x1f, IsRequired=false, Name="versionReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(31, IsRequired=false, Name="versionReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public VersionReq versionReq
         {
             get
@@ -615,7 +615,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x20, IsRequired=false, Name="changeClothesReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(32, IsRequired=false, Name="changeClothesReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public ChangeClothesReq changeClothesReq
         {
             get
@@ -628,7 +628,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x21, IsRequired=false, Name="changeHeadReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(33, IsRequired=false, Name="changeHeadReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public ChangeHeadReq changeHeadReq
         {
             get
@@ -641,7 +641,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x22, IsRequired=false, Name="myClothesReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(34, IsRequired=false, Name="myClothesReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public MyClothesReq myClothesReq
         {
             get
@@ -654,7 +654,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(60, IsRequired=false, Name="getMyUseingClothesReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(60, IsRequired=false, Name="getMyUseingClothesReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetMyUseingClothesReq getMyUseingClothesReq
         {
             get
@@ -667,7 +667,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x24, IsRequired=false, Name="changeNameReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(36, IsRequired=false, Name="changeNameReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public ChangeNameReq changeNameReq
         {
             get
@@ -680,7 +680,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x2b, IsRequired=false, Name="searchFriendReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(43, IsRequired=false, Name="searchFriendReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public SearchFriendReq searchFriendReq
         {
             get
@@ -693,7 +693,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x26, IsRequired=false, Name="friendListReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(38, IsRequired=false, Name="friendListReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public FriendListReq friendListReq
         {
             get
@@ -706,7 +706,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x27, IsRequired=false, Name="followReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(39, IsRequired=false, Name="followReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public FollowReq followReq
         {
             get
@@ -719,7 +719,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(40, IsRequired=false, Name="friendInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(40, IsRequired=false, Name="friendInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public FriendInfoReq friendInfoReq
         {
             get
@@ -732,7 +732,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x29, IsRequired=false, Name="sendChatMsgReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(41, IsRequired=false, Name="sendChatMsgReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public SendChatMsgReq sendChatMsgReq
         {
             get
@@ -745,7 +745,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x2e, IsRequired=false, Name="cancelFollowReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(46, IsRequired=false, Name="cancelFollowReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public CancelFollowReq cancelFollowReq
         {
             get
@@ -758,7 +758,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x2c, IsRequired=false, Name="getShareRewardInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(44, IsRequired=false, Name="getShareRewardInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetShareRewardInfoReq getShareRewardInfoReq
         {
             get
@@ -771,7 +771,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x2d, IsRequired=false, Name="takeShareRewardReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(45, IsRequired=false, Name="takeShareRewardReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public TakeShareRewardReq takeShareRewardReq
         {
             get
@@ -784,7 +784,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x36, IsRequired=false, Name="recordShareReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(54, IsRequired=false, Name="recordShareReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public RecordShareReq recordShareReq
         {
             get
@@ -797,7 +797,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x53, IsRequired=false, Name="getFriendRankListReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(83, IsRequired=false, Name="getFriendRankListReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetFriendRankListReq getFriendRankListReq
         {
             get
@@ -810,7 +810,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x54, IsRequired=false, Name="recommendFriendReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(84, IsRequired=false, Name="recommendFriendReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public RecommendFriendReq recommendFriendReq
         {
             get
@@ -823,7 +823,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x2a, IsRequired=false, Name="invitemessageReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(42, IsRequired=false, Name="invitemessageReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public InvitemessageReq invitemessageReq
         {
             get
@@ -836,7 +836,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x2f, IsRequired=false, Name="cancelInvitemessageReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(47, IsRequired=false, Name="cancelInvitemessageReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public CancelInvitemessageReq cancelInvitemessageReq
         {
             get
@@ -849,7 +849,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x30, IsRequired=false, Name="agreeInvitemessageReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(48, IsRequired=false, Name="agreeInvitemessageReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public AgreeInvitemessageReq agreeInvitemessageReq
         {
             get
@@ -862,7 +862,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x31, IsRequired=false, Name="msgReGetCommndReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(49, IsRequired=false, Name="msgReGetCommndReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public MsgReGetCommndReq msgReGetCommndReq
         {
             get
@@ -875,7 +875,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x34, IsRequired=false, Name="myMissionStatusReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(52, IsRequired=false, Name="myMissionStatusReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public MyMissionStatusReq myMissionStatusReq
         {
             get
@@ -888,7 +888,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x35, IsRequired=false, Name="takeMissionRewardsReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(53, IsRequired=false, Name="takeMissionRewardsReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public TakeMissionRewardsReq takeMissionRewardsReq
         {
             get
@@ -901,7 +901,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x3d, IsRequired=false, Name="getMyGameSettingReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(61, IsRequired=false, Name="getMyGameSettingReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetMyGameSettingReq getMyGameSettingReq
         {
             get
@@ -914,7 +914,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x3e, IsRequired=false, Name="changeMyGameSettingReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(62, IsRequired=false, Name="changeMyGameSettingReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public ChangeMyGameSettingReq changeMyGameSettingReq
         {
             get
@@ -927,7 +927,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x3f, IsRequired=false, Name="getGameRoundRecordListReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(63, IsRequired=false, Name="getGameRoundRecordListReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetGameRoundRecordListReq getGameRoundRecordListReq
         {
             get
@@ -940,7 +940,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x40, IsRequired=false, Name="setSaveGameRecordVideoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(64, IsRequired=false, Name="setSaveGameRecordVideoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public SetSaveGameRecordVideoReq setSaveGameRecordVideoReq
         {
             get
@@ -953,7 +953,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x41, IsRequired=false, Name="getGameRecordReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(65, IsRequired=false, Name="getGameRecordReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetGameRecordVideoReq getGameRecordReq
         {
             get
@@ -966,7 +966,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x45, IsRequired=false, Name="getGameRoundRecordVideoListReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(69, IsRequired=false, Name="getGameRoundRecordVideoListReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetGameRoundRecordVideoListReq getGameRoundRecordVideoListReq
         {
             get
@@ -979,7 +979,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x42, IsRequired=false, Name="myChallengeInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(66, IsRequired=false, Name="myChallengeInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public MyChallengeInfoReq myChallengeInfoReq
         {
             get
@@ -992,7 +992,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x43, IsRequired=false, Name="signInChallengeReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(67, IsRequired=false, Name="signInChallengeReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public SignInChallengeReq signInChallengeReq
         {
             get
@@ -1005,7 +1005,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x44, IsRequired=false, Name="takeChallengeRewardsReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(68, IsRequired=false, Name="takeChallengeRewardsReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public TakeChallengeRewardsReq takeChallengeRewardsReq
         {
             get
@@ -1018,7 +1018,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(70, IsRequired=false, Name="getMyMatchSeasonInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(70, IsRequired=false, Name="getMyMatchSeasonInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetMyMatchSeasonInfoReq getMyMatchSeasonInfoReq
         {
             get
@@ -1031,7 +1031,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x47, IsRequired=false, Name="createOrderReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(71, IsRequired=false, Name="createOrderReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public CreateOrderReq createOrderReq
         {
             get
@@ -1044,7 +1044,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x5b, IsRequired=false, Name="checkOrderReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(91, IsRequired=false, Name="checkOrderReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public CheckOrderReq checkOrderReq
         {
             get
@@ -1057,7 +1057,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x4e, IsRequired=false, Name="getFreshManSignInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(78, IsRequired=false, Name="getFreshManSignInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetFreshManSignInfoReq getFreshManSignInfoReq
         {
             get
@@ -1070,7 +1070,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x4f, IsRequired=false, Name="takeFreshManSignRewardsReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(79, IsRequired=false, Name="takeFreshManSignRewardsReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public TakeFreshManSignRewardsReq takeFreshManSignRewardsReq
         {
             get
@@ -1083,7 +1083,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x55, IsRequired=false, Name="getWeeklySignInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(85, IsRequired=false, Name="getWeeklySignInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetWeeklySignInfoReq getWeeklySignInfoReq
         {
             get
@@ -1096,7 +1096,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x56, IsRequired=false, Name="takeWeeklySignRewardsReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(86, IsRequired=false, Name="takeWeeklySignRewardsReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public TakeWeeklySignRewardsReq takeWeeklySignRewardsReq
         {
             get
@@ -1109,7 +1109,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(80, IsRequired=false, Name="getFinishedFreshmanGuideReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(80, IsRequired=false, Name="getFinishedFreshmanGuideReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetFinishedFreshmanGuideReq getFinishedFreshmanGuideReq
         {
             get
@@ -1122,7 +1122,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x51, IsRequired=false, Name="markFinishedFreshmanGuideReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(81, IsRequired=false, Name="markFinishedFreshmanGuideReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public MarkFinishedFreshmanGuideReq markFinishedFreshmanGuideReq
         {
             get
@@ -1135,7 +1135,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x52, IsRequired=false, Name="getChatAnnounceReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(82, IsRequired=false, Name="getChatAnnounceReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public GetChatAnnounceReq getChatAnnounceReq
         {
             get
@@ -1148,7 +1148,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x57, IsRequired=false, Name="clientInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(87, IsRequired=false, Name="clientInfoReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public ClientInfoReq clientInfoReq
         {
             get
@@ -1161,7 +1161,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [DefaultValue((string) null), ProtoBuf.ProtoMember(0x58, IsRequired=false, Name="getMyWareHouseInfoReq", DataFormat=ProtoBuf.DataFormat.Default)]
+        [DefaultValue(null), ProtoBuf.ProtoMember(88, IsRequired=false, Name="getMyWareHouseInfoReq", DataFormat=ProtoBuf.DataFormat.Default)]
         public GetMyWareHouseInfoReq getMyWareHouseInfoReq
         {
             get
@@ -1174,7 +1174,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(0x59, IsRequired=false, Name="upMyWareHouseLevelReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(89, IsRequired=false, Name="upMyWareHouseLevelReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public UpMyWareHouseLevelReq upMyWareHouseLevelReq
         {
             get
@@ -1187,7 +1187,7 @@ namespace com.melretra.yangyang.protobuf
             }
         }
 
-        [ProtoBuf.ProtoMember(90, IsRequired=false, Name="quickUpMyWareHouseLevelReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue((string) null)]
+        [ProtoBuf.ProtoMember(90, IsRequired=false, Name="quickUpMyWareHouseLevelReq", DataFormat=ProtoBuf.DataFormat.Default), DefaultValue(null)]
         public QuickUpMyWareHouseLevelReq quickUpMyWareHouseLevelReq
         {
             get
