@@ -106,8 +106,7 @@ public class AndroidInterFace : PlatformInterFace
         using (AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer"))
         using (AndroidJavaObject jo = jc.GetStatic<AndroidJavaObject>("currentActivity"))
         {
-            String config = (String)jo.Call<String> ("getSkyConfig");
-            return config;
+            return jo.Call<String> ("getSkyConfig");
         }
     }
 
